@@ -9,12 +9,16 @@ namespace IXNOZO.Properties {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resources {
+    internal partial class Resources {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
         private static global::System.Globalization.CultureInfo resourceCulture;
         
+        /// <summary>
+        /// The constructor is internal and the class holds only static members, so instances are
+        /// never needed. All access goes through the static properties.
+        /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
         internal Resources() {
         }
@@ -25,8 +29,18 @@ namespace IXNOZO.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
+                // The manager is created lazily on first use and then reused. The check is not
+                // locked, so two threads racing here may each build a manager; the last one stored
+                // wins, and both work the same way.
                 if (object.ReferenceEquals(resourceMan, null)) {
+                    // The resource name must match the embedded .resources name built from the
+                    // project's root namespace and the Properties/Resources file. Renaming the
+                    // namespace or moving the file without updating this string makes every lookup
+                    // throw MissingManifestResourceException.
                     global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("IXNOZO.Properties.Resources", typeof(Resources).Assembly);
+                    // The new manager goes into a local variable first and is assigned only once
+                    // it is fully constructed. Another thread therefore never sees a half-built
+                    // instance through resourceMan.
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -40,9 +54,13 @@ namespace IXNOZO.Properties {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Globalization.CultureInfo Culture {
             get {
+                // A null culture means lookups follow the current thread's CurrentUICulture,
+                // falling back to the neutral resources.
                 return resourceCulture;
             }
             set {
+                // Setting this changes every later lookup made through this class on all threads,
+                // because the field is static. Getters that have already run are not affected.
                 resourceCulture = value;
             }
         }
@@ -52,7 +70,12 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap anim0 {
             get {
+                // GetObject returns null when no entry with this name exists for the culture or
+                // any of its fallbacks. The cast below then yields null rather than throwing, so
+                // callers must handle a null image.
                 object obj = ResourceManager.GetObject("anim0", resourceCulture);
+                // The cast throws InvalidCastException if the resource is stored under this name
+                // as some other type, such as an icon or a byte array.
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -152,6 +175,9 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap backbutton {
             get {
+                // Each access deserializes a new Bitmap from the resource stream rather than
+                // returning a shared instance. Callers that fetch images repeatedly, for example
+                // once per tab or per animation tick, should cache them or dispose the copies.
                 object obj = ResourceManager.GetObject("backbutton", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
@@ -162,6 +188,9 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap button_back {
             get {
+                // This entry and backbutton are separate entries, and the names in the GetObject
+                // calls must match the keys in the .resx file exactly, including case. Renaming
+                // one side alone makes its getter return null.
                 object obj = ResourceManager.GetObject("button_back", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }

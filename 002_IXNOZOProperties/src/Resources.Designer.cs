@@ -6,133 +6,14 @@ namespace IXNOZO.Properties {
     // class via a tool like ResGen or Visual Studio.
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class Resources {
-        
-        private static global::System.Resources.ResourceManager _resMgr;
-        
-        private static global::System.Globalization.CultureInfo _resCulture;
-        
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal Resources() {
-        }
-        
-        /// <summary>
-        ///   Returns the cached ResourceManager instance used by this class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public static global::System.Resources.ResourceManager ResourceManager {
-            get {
-                if (object.ReferenceEquals(_resMgr, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("IXNOZO.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
-                }
-                return _resMgr;
-            }
-        }
-        
-        /// <summary>
-        ///   Overrides the current thread's CurrentUICulture property for all
-        ///   resource lookups using this strongly typed resource class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        public static global::System.Globalization.CultureInfo Culture {
-            get {
-                return _resCulture;
-            }
-            set {
-                _resCulture = value;
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_back {
-            get {
-                object obj = ResourceManager.GetObject("button_back", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_close {
-            get {
-                object obj = ResourceManager.GetObject("button_close", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_default {
-            get {
-                object obj = ResourceManager.GetObject("button_default", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_deletetab {
-            get {
-                object obj = ResourceManager.GetObject("button_deletetab", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_forward {
-            get {
-                object obj = ResourceManager.GetObject("button_forward", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_go {
-            get {
-                object obj = ResourceManager.GetObject("button_go", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_newtab {
-            get {
-                object obj = ResourceManager.GetObject("button_newtab", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized resource of type System.Drawing.Bitmap.
-        /// </summary>
-        public static System.Drawing.Bitmap button_recycle {
-            get {
-                object obj = ResourceManager.GetObject("button_recycle", _resCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
+    internal partial class Resources {
         
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_01 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 01", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 01", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -142,7 +23,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_02 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 02", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 02", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -152,7 +33,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_03 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 03", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 03", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -162,7 +43,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_04 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 04", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 04", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -172,7 +53,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_05 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 05", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 05", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -182,7 +63,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_06 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 06", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 06", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -192,7 +73,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_07 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 07", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 07", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -202,7 +83,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_08 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 08", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 08", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -212,7 +93,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_09 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 09", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 09", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -222,7 +103,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_10 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 10", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 10", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -232,7 +113,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_11 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 11", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 11", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -242,7 +123,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_12 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 12", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 12", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -252,7 +133,7 @@ namespace IXNOZO.Properties {
         /// </summary>
         public static System.Drawing.Bitmap Sequence_1_13 {
             get {
-                object obj = ResourceManager.GetObject("Sequence 1 13", _resCulture);
+                object obj = ResourceManager.GetObject("Sequence 1 13", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
